@@ -539,6 +539,16 @@ namespace DorroTec {
     }
     
     /// <summary>
+    /// The coclass interface: it shares _MicrImage's GUID, and CoClass makes new MicrImage()
+    /// activate MicrImageClass. It adds no members of its own.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("04C02E2F-7715-49E8-A195-8946B12DA72D")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(MicrImageClass))]
+    public interface MicrImage : _MicrImage, __MicrImage_Event {
+    }
+    
+    /// <summary>
     /// InterfaceType 2 makes this an IDispatch-only interface, so it has no custom vtable slots,
     /// and calls arrive through IDispatch::Invoke matched by DispId. Here member order does not
     /// matter, but the DispId does.
@@ -557,6 +567,18 @@ namespace DorroTec {
         [System.Runtime.InteropServices.DispIdAttribute(1)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
         void MicrDataReceived();
+    }
+    
+    /// <summary>
+    /// The managed event view of __MicrImage. ComEventInterface names the source interface and the
+    /// provider class that the runtime creates to connect handlers to the component.
+    /// </summary>
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(__MicrImage), typeof(__MicrImage_EventProvider))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(16)))]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface __MicrImage_Event {
+        
+        event __MicrImage_MicrDataReceivedEventHandler MicrDataReceived;
     }
     
     /// <summary>

@@ -179,6 +179,49 @@ namespace DorroTec
 			global::System.GC.SuppressFinalize(this);
 		}
 
+		/// <summary>
+		/// The event view that callers use; adding and removing a handler go through the methods
+		/// above.
+		/// </summary>
+		event __MicrImage_MicrDataReceivedEventHandler __MicrImage_Event.MicrDataReceived
+		{
+			add
+			{
+				add_MicrDataReceived(value);
+			}
+			remove
+			{
+				remove_MicrDataReceived(value);
+			}
+		}
+
+		/// <summary>
+		/// Unadvises every helper still connected and releases the connection point. As cleanup
+		/// run from Dispose it lets no exception out.
+		/// </summary>
+		public void Finalize()
+		{
+			lock (this)
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						int count = m_aEventSinkHelpers.Count;
+						for (int index = 0; index < count; index++)
+						{
+							__MicrImage_SinkHelper sinkHelper = (__MicrImage_SinkHelper)m_aEventSinkHelpers[index];
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+						}
+						global::System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (global::System.Exception)
+				{
+				}
+			}
+		}
+
 	}
 
 	/// <summary>
@@ -412,6 +455,10 @@ namespace DorroTec
 		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
 		[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern string GetInput();
+		/// <summary>
+		/// Raised when the component has read data; ComSourceInterfaces wires it to the provider.
+		/// </summary>
+		public virtual extern event __MicrImage_MicrDataReceivedEventHandler MicrDataReceived;
 	}
 
 }
