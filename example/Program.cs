@@ -1,0 +1,30 @@
+// Opens the port of the reader stand-in, prints the tracks of each read and the nine-digit
+// routing number after the first transit symbol 'T'. Each line of standard input is one read.
+using System;
+using DorroTec;
+using DorroTec.Stubs;
+
+MicrImageStandIn standIn = new MicrImageStandIn();
+MicrImage___v0 port = standIn;
+port.CommPort = 1;
+port.Settings = "9600,n,8,1";
+port.PortOpen = true;
+
+MicrImage reader = standIn;
+reader.MicrDataReceived += () =>
+{
+	string track;
+	for (short number = 1; (track = reader.GetTrack(ref number)) != ""; number++)
+	{
+		Console.WriteLine($"track {number}: {track}");
+	}
+	object back = false;
+	Console.WriteLine($"routing: {reader.FindElement(1, "T", 1, "9", ref back)}");
+};
+
+string line;
+while ((line = Console.ReadLine()) != null)
+{
+	standIn.Read(line);
+}
+standIn.Dispose();
