@@ -273,16 +273,13 @@ namespace DorroTec.Stubs
 		{
 			tagFile = FileToSearch;
 			tagDirectory = IFDNumber;
-			using (Tiff tiff = OpenDirectory(FileToSearch, IFDNumber))
-			{
-				tagNumbers = tiff == null ? new int[0] : DirectoryTags(tiff, File.ReadAllBytes(FileToSearch));
-			}
+			tagNumbers = TagNumbers(FileToSearch, IFDNumber);
 			return tagNumbers;
 		}
 
 		public int GetTiffTagNumByIndex(ref string FileToSearch, int IndexNum, int IFDNumber)
 		{
-			int[] numbers = (int[])EnumTiffTags(ref FileToSearch, IFDNumber);
+			int[] numbers = TagNumbers(FileToSearch, IFDNumber);
 			return IndexNum >= 0 && IndexNum < numbers.Length ? numbers[IndexNum] : -1;
 		}
 
@@ -319,6 +316,14 @@ namespace DorroTec.Stubs
 			}
 			tiff?.Dispose();
 			return null;
+		}
+
+		private static int[] TagNumbers(string fileName, int directory)
+		{
+			using (Tiff tiff = OpenDirectory(fileName, directory))
+			{
+				return tiff == null ? new int[0] : DirectoryTags(tiff, File.ReadAllBytes(fileName));
+			}
 		}
 
 		/// <summary>
