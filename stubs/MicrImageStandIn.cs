@@ -115,7 +115,7 @@ namespace DorroTec.Stubs
 
 		public string GetDefSetting(string Key, ref object Default)
 		{
-			return defaults.TryGetValue(Key, out string setting) ? setting : Convert.ToString(Default);
+			return defaults.TryGetValue(Key, out string setting) ? setting : Default is Missing ? "" : Convert.ToString(Default);
 		}
 
 		public void SaveDefSetting(string Key, string Setting)
@@ -141,7 +141,7 @@ namespace DorroTec.Stubs
 
 		public string StoreImage(ref object strTag)
 		{
-			images.Add((input, Convert.ToString(strTag)));
+			images.Add((input, strTag is Missing ? "" : Convert.ToString(strTag)));
 			return FileMemoryStatus();
 		}
 
