@@ -1,5 +1,6 @@
-// Opens the port of the reader stand-in, prints the tracks of each read and the nine-digit
-// routing number after the first transit symbol 'T'. Each line of standard input is one read.
+// Opens the port of the reader stand-in, prints the tracks of each read and, for a check, the
+// nine-digit routing number after the first transit symbol 'T'; a card read, which starts with
+// the sentinel '%' or ';', has none. Each line of standard input is one read.
 using System;
 using DorroTec;
 using DorroTec.Stubs;
@@ -19,7 +20,8 @@ reader.MicrDataReceived += () =>
 		Console.WriteLine($"track {number}: {track}");
 	}
 	object back = false;
-	Console.WriteLine($"routing: {reader.FindElement(1, "T", 1, "9", ref back)}");
+	bool card = reader.GetInput().StartsWith('%') || reader.GetInput().StartsWith(';');
+	Console.WriteLine($"routing: {(card ? "" : reader.FindElement(1, "T", 1, "9", ref back))}");
 };
 
 string line;
