@@ -115,7 +115,15 @@ namespace DorroTec.Stubs
 
 		public string GetDefSetting(string Key, ref object Default)
 		{
-			return defaults.TryGetValue(Key, out string setting) ? setting : Default is Missing ? "" : Convert.ToString(Default);
+			return defaults.TryGetValue(Key, out string setting) ? setting : OptionalText(Default);
+		}
+
+		/// <summary>
+		/// The text of an optional argument; one the caller left out is empty.
+		/// </summary>
+		private static string OptionalText(object value)
+		{
+			return value is Missing ? "" : Convert.ToString(value);
 		}
 
 		public void SaveDefSetting(string Key, string Setting)
@@ -141,7 +149,7 @@ namespace DorroTec.Stubs
 
 		public string StoreImage(ref object strTag)
 		{
-			images.Add((input, strTag is Missing ? "" : Convert.ToString(strTag)));
+			images.Add((input, OptionalText(strTag)));
 			return FileMemoryStatus();
 		}
 
