@@ -20,7 +20,7 @@ namespace DorroTec {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("7FF3C2BF-94AC-4E2A-B559-536C0072DEAA")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(16)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public interface MicrImage___v0 {
         
         /// <summary>
@@ -377,7 +377,7 @@ namespace DorroTec {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("04C02E2F-7715-49E8-A195-8946B12DA72D")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4304)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _MicrImage {
         
         /// <summary>
@@ -549,14 +549,14 @@ namespace DorroTec {
     }
     
     /// <summary>
-    /// InterfaceType 2 makes this an IDispatch-only interface, so it has no custom vtable slots,
-    /// and calls arrive through IDispatch::Invoke matched by DispId. Here member order does not
-    /// matter, but the DispId does.
+    /// InterfaceIsIDispatch makes this an IDispatch-only interface, so it has no custom vtable
+    /// slots, and calls arrive through IDispatch::Invoke matched by DispId. Here member order does
+    /// not matter, but the DispId does.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((System.Int16)(2)))]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("E92ADDFE-F4E5-4513-A044-C1271A428D02")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4240)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface __MicrImage {
         
         /// <summary>
@@ -574,7 +574,7 @@ namespace DorroTec {
     /// provider class that the runtime creates to connect handlers to the component.
     /// </summary>
     [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(__MicrImage), typeof(__MicrImage_EventProvider))]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(16)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public interface __MicrImage_Event {
         
