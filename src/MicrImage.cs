@@ -42,9 +42,7 @@ namespace DorroTec
 			if (m_MicrDataReceivedDelegate != null)
 			{
 				m_MicrDataReceivedDelegate();
-				return;
 			}
-			return;
 		}
 
 		/// <summary>
@@ -81,14 +79,12 @@ namespace DorroTec
 
 		private void Init()
 		{
-			global::System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
 			// IID of the event interface, built with the Guid(byte[]) constructor, which requires
 			// exactly 16 bytes.
 			global::System.Guid eventsGuid = new global::System.Guid(new byte[] { 254, 221, 42, 233, 229, 244, 19, 69, 160, 68, 193, 39, 26, 66, 141, 2 });
 			// Asks the container for the connection point matching that IID; an error HRESULT from
 			// the component surfaces as an exception, leaving the provider uninitialized.
-			m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out connectionPoint);
-			m_ConnectionPoint = connectionPoint;
+			m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out m_ConnectionPoint);
 			// Init always starts a fresh list, so it must only run while no helpers are held.
 			m_aEventSinkHelpers = new global::System.Collections.ArrayList();
 		}
@@ -109,11 +105,9 @@ namespace DorroTec
 					Init();
 				}
 				__MicrImage_SinkHelper sinkHelper = new __MicrImage_SinkHelper();
-				int cookie = 0;
 				// The helper is added to the list only after Advise succeeds, so a failing Advise
 				// leaves no unadvised helper behind.
-				m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_MicrDataReceivedDelegate = value;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -137,7 +131,7 @@ namespace DorroTec
 					for (int index = 0; index < count; index++)
 					{
 						__MicrImage_SinkHelper sinkHelper = (__MicrImage_SinkHelper)m_aEventSinkHelpers[index];
-						if (sinkHelper.m_MicrDataReceivedDelegate != null && ((global::System.Delegate)sinkHelper.m_MicrDataReceivedDelegate).Equals(value))
+						if (sinkHelper.m_MicrDataReceivedDelegate != null && sinkHelper.m_MicrDataReceivedDelegate.Equals(value))
 						{
 							m_aEventSinkHelpers.RemoveAt(index);
 							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
