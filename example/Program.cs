@@ -20,7 +20,8 @@ reader.MicrDataReceived += () =>
 		Console.WriteLine($"track {number}: {track}");
 	}
 	object back = false;
-	bool card = reader.GetInput().StartsWith('%') || reader.GetInput().StartsWith(';');
+	string input = reader.GetInput();
+	bool card = input.StartsWith('%') || input.StartsWith(';');
 	Console.WriteLine($"routing: {(card ? "" : reader.FindElement(1, "T", 1, "9", ref back))}");
 };
 
